@@ -22,6 +22,7 @@ public class AdmobInterstitial : MonoBehaviour
     {
         s_Controller = this;
         // Awake runs once, so each instance creates one plugin object and requests one load.
+        jo?.Dispose();
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
         jo.Call("playintads", InterUnit_Id);
     }

@@ -9,6 +9,8 @@ namespace UnityEngine
 
         public AndroidJavaObject(string className) { }
 
+        public void Dispose() { }
+
         public void Call(string method, params object[] args)
         {
             if (method == "playintads") unitId = (string)args[0];
