@@ -31,7 +31,7 @@ public class AdmobInterstitial : MonoBehaviour
     {
         // Polled every frame; bol_ flips to false before the call, so the ad is shown at most once
         // per component even while the plugin keeps reporting loaded.
-        if (jo.Call<bool>("isInterstitialLoaded") && (bol_ == true))
+        if (jo.Call<bool>("isInterstitialLoaded") && bol_)
         {
             bol_ = false;
             jo.Call("displayInterstitial");
